@@ -1,0 +1,7 @@
+namespace Cvicenie02
+{
+    public enum Color
+    {
+        Red, Green, Blue
+    }
+}

@@ -1,0 +1,7 @@
+namespace Cvicenie02
+{
+    internal interface IMarketable
+    {
+        double MonthlyCost();
+    }
+}

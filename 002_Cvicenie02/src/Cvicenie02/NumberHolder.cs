@@ -1,0 +1,7 @@
+namespace Cvicenie02
+{
+    public struct NumberHolder
+    {
+        public int Number;
+    }
+}
